@@ -59,6 +59,8 @@ namespace GarmeDor.MathExpressionGenerator
         private Int32 right;
         private Boolean switched;
         private Boolean _bActivationRequiredEnabled;
+        private Boolean _bShownOnce;
+        private Boolean _bActivatedOnce;
         private List<Keys> actualKeys = new List<Keys>();
 
         public delegate void DelegateThreadResponseCheckVersion(GarmeDor.PrimaryProjects.AppError errorResponse, String instruction, Object result, Object options);

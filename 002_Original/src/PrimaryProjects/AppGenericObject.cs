@@ -1,0 +1,7 @@
+namespace GarmeDor.PrimaryProjects
+{
+    public class AppGenericObject
+    {
+        public object Object1;
+    }
+}

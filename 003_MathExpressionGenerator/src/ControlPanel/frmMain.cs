@@ -27,6 +27,7 @@ namespace GarmeDor.MathExpressionGenerator
         private System.Windows.Forms.ContextMenuStrip mnuStartup;
         private System.Windows.Forms.ToolStripMenuItem showToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem runOnStartupToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dontRunOnStartupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem minimizedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem maximizedToolStripMenuItem;
@@ -99,6 +100,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.mnuStartup = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.showToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.runOnStartupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dontRunOnStartupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.maximizedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.minimizedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -354,6 +356,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.mnuStartup.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.showToolStripMenuItem,
             this.runOnStartupToolStripMenuItem,
+            this.settingsToolStripMenuItem,
             this.toolStripSeparator1,
             this.exitToolStripMenuItem});
             this.mnuStartup.Name = "mnuStartup";
@@ -369,6 +372,10 @@ namespace GarmeDor.MathExpressionGenerator
             this.runOnStartupToolStripMenuItem.Name = "runOnStartupToolStripMenuItem";
             this.runOnStartupToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
             this.runOnStartupToolStripMenuItem.Text = "Start Up";
+            this.settingsToolStripMenuItem.Name = "settingsToolStripMenuItem";
+            this.settingsToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+            this.settingsToolStripMenuItem.Text = "Settings";
+            this.settingsToolStripMenuItem.Click += new System.EventHandler(this.btnSettings_Click);
             this.dontRunOnStartupToolStripMenuItem.Name = "dontRunOnStartupToolStripMenuItem";
             this.dontRunOnStartupToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
             this.dontRunOnStartupToolStripMenuItem.Text = "Don't Activate On Startup";
@@ -658,6 +665,10 @@ namespace GarmeDor.MathExpressionGenerator
                 {
                     this.toolTip1.Active = !AppPrimaryCurrentContext.GetInstance().ToolTipsActivated;
                     this.ucToolTips_ClickedUp(null, null, null);
+                }
+                if (AppPrimaryCurrentContext.GetInstance().AutomaticallyCheckForNewVersion)
+                {
+                    this.StartVersionCheck(String.Empty);
                 }
                 GC.Collect();
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using GarmeDor.MathExpressionGenerator;
 using GarmeDor.PrimaryProjects;
@@ -12,7 +13,7 @@ using GarmeDor.PrimaryProjects;
 namespace MathExpressionGenerator.Tests
 {
     /// <summary>
-    /// Drives the program as a user does: starts it through its entry point, clicks its controls and answers its dialogs.
+    /// Drives the program as a user does: starts it through its entry point and clicks its controls.
     /// </summary>
     static class Desktop
     {
@@ -21,6 +22,7 @@ namespace MathExpressionGenerator.Tests
         public static string ApplicationSettingsFile = Path.Combine(WorkingFolder, "applicationSettings.file");
         public static string LayoutSettingsFile = Path.Combine(WorkingFolder, "layoutSettings.file");
         public static string StartUpFolder = Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "autostart");
+        public static string StartUpEntry = Path.Combine(StartUpFolder, "MathExpressionGenerator.bat");
 
         /// <summary>
         /// a new start of the program (fresh contexts, as in a new process) with the arguments;
@@ -33,7 +35,7 @@ namespace MathExpressionGenerator.Tests
                 type.GetFields(BindingFlags.NonPublic | BindingFlags.Static).Single(f => f.FieldType == type).SetValue(null, null);
             }
             Exception failure = null;
-            Timer timer = new Timer { Interval = 300 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += delegate
             {
                 frmMain main = Application.OpenForms.OfType<frmMain>().FirstOrDefault();
@@ -49,9 +51,27 @@ namespace MathExpressionGenerator.Tests
             if (failure != null) throw new Xunit.Sdk.XunitException(failure.ToString());
         }
 
-        public static T Control<T>(Form form, string name) where T : Control
+        public static void Start(Action<frmMain> whileRunning)
         {
-            return (T)form.Controls.Find(name, true).Single();
+            Start(new string[0], whileRunning);
+        }
+
+        /// <summary>
+        /// starts the program and hands its first Expression Generator window to 'whileRunning'
+        /// </summary>
+        public static void StartGenerator(Action<frmMathExpressionGenerator> whileRunning)
+        {
+            Start(main => whileRunning(Open<frmMathExpressionGenerator>()));
+        }
+
+        public static T Control<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         public static T Open<T>() where T : Form
@@ -59,49 +79,108 @@ namespace MathExpressionGenerator.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        /// <summary>
-        /// answers the modal dialogs that 'action' opens, in order, and returns their texts
-        /// </summary>
-        public static List<string> Answering(Action action, params DialogResult[] answers)
+        public static void Click(Control parent, string name)
         {
-            List<string> seen = new List<string>();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            Control control = parent.Controls.Find(name, true).Single();
+            for (Control page = control; page != null; page = page.Parent)
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!form.Modal || !form.Visible) continue;
-                    seen.Add(form.Text + ": " + MessageText(form));
-                    form.DialogResult = seen.Count <= answers.Length ? answers[seen.Count - 1] : DialogResult.Cancel;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            return seen;
+                if (page is TabPage tab) ((TabControl)tab.Parent).SelectedTab = tab;
+            }
+            if (control is LinkLabel link)
+                Invoke(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            else if (control is Button button)
+                button.PerformClick();
+            else
+                Invoke(control, control is PictureBox ? "OnMouseClick" : "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
         }
 
-        public static void Click(Control control)
+        public static void MenuClick(frmMain main, string name)
         {
-            if (control is LinkLabel link)
-            {
-                Invoke(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-            }
-            else
-            {
-                ((Button)control).PerformClick();
-            }
+            MenuItem(main, name).PerformClick();
+        }
+
+        public static ToolStripMenuItem MenuItem(frmMain main, string name)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripMenuItem>> all = null;
+            all = items => items.OfType<ToolStripMenuItem>().SelectMany(item => new[] { item }.Concat(all(item.DropDownItems)));
+            return all(main.ContextMenuStrip.Items).Single(item => item.Name == name);
+        }
+
+        public static void KeyUp(Control control, Keys key)
+        {
+            Invoke(control, "OnKeyUp", new KeyEventArgs(key));
         }
 
         public static void Invoke(object target, string method, params object[] args)
         {
-            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(target, args);
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public,
+                                       null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
         }
 
-        static string MessageText(Form form)
+        public static Action<Form> Answer(DialogResult result)
         {
-            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            return text == null ? string.Empty : (string)text.GetValue(form);
+            return form => form.DialogResult = result;
+        }
+
+        public static void WaitFor(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(15); !condition() && DateTime.Now < end; Thread.Sleep(20))
+            {
+                Application.DoEvents();
+            }
+        }
+    }
+
+    /// <summary>
+    /// handles the modal windows that open while it is the newest one alive, in order, with the given steps
+    /// (null or unlisted: cancelled), and keeps what each one said
+    /// </summary>
+    sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Seen = new List<string>();
+        private static readonly HashSet<Form> Handled = new HashSet<Form>();
+        private static readonly List<Dialogs> Active = new List<Dialogs>();
+        private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 100 };
+        private Exception _failure;
+        private int _done;
+
+        public Dialogs(params Action<Form>[] steps)
+        {
+            Active.Add(this);
+            _timer.Tick += delegate
+            {
+                if (Active.Last() != this) return;
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !Handled.Contains(f)).ToList())
+                {
+                    Handled.Add(form);
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Seen.Add(form.Text + ": " + (text == null ? string.Empty : text.GetValue(form)));
+                    Action<Form> step = (Seen.Count <= steps.Length ? steps[Seen.Count - 1] : null) ?? Desktop.Answer(DialogResult.Cancel);
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        try { step(form); }
+                        catch (Exception e) { _failure = _failure ?? e; form.Close(); }
+                        _done++;
+                    }));
+                }
+            };
+            _timer.Start();
+        }
+
+        /// <summary>
+        /// waits until 'count' windows have been handled, and returns what the last of them said
+        /// </summary>
+        public string WaitFor(int count)
+        {
+            Desktop.WaitFor(() => _done >= count);
+            return Seen.Count >= count ? Seen[count - 1] : "(no window)";
+        }
+
+        public void Dispose()
+        {
+            _timer.Dispose();
+            Active.Remove(this);
+            if (_failure != null) throw new Xunit.Sdk.XunitException(_failure.ToString());
         }
     }
 }

@@ -7,7 +7,6 @@ namespace GarmeDor.PrimaryProjects
         private int _iErrorNumber;
         private int _iErrorType;
         private string _sDetails;
-        private string _sTechnicalDetails;
         private string _sText;
         private bool _bIsOkOrCancel;
 
@@ -26,7 +25,6 @@ namespace GarmeDor.PrimaryProjects
             _iErrorNumber = errorNumber;
             _iErrorType = errorType;
             _sDetails = details;
-            _sTechnicalDetails = technicalDetails;
             _sText = text;
         }
 

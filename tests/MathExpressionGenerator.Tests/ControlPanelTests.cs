@@ -107,6 +107,7 @@ namespace MathExpressionGenerator.Tests
                 Click(main, "lnkGoToTray");
                 Assert.False(main.Visible);
                 Assert.True(trayIcon.Visible);
+                Assert.NotNull(trayIcon.Icon);
                 Invoke(trayIcon, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
                 Assert.True(main.Visible);
                 Assert.False(trayIcon.Visible);

@@ -95,6 +95,18 @@ namespace MathExpressionGenerator.Tests
                     Assert.Equal(6, dialogs.Seen.Count);
                     Assert.Equal(4, dialogs.Seen.Count(s => s.Contains(NoBrowser)));
                 }
+                using (Dialogs dialogs = new Dialogs(form => { Click(form, "lnkContact"); form.Close(); }, null,
+                                                     Answer(DialogResult.No), Answer(DialogResult.Yes)))
+                {
+                    MenuClick(main, "helpAndContactToolStripMenuItem");
+                    MenuClick(main, "forumToolStripMenuItem");
+                    MenuClick(main, "forumToolStripMenuItem");
+                    Assert.Equal(5, dialogs.Seen.Count);
+                    Assert.Equal("Math Expression Generator - Help And Contact: ", dialogs.Seen[0]);
+                    Assert.Contains(NoBrowser, dialogs.Seen[1]);
+                    Assert.Contains("Are you sure you want to open the forum page?", dialogs.Seen[2]);
+                    Assert.Contains(NoBrowser, dialogs.Seen[4]);
+                }
             });
         }
 
@@ -166,10 +178,14 @@ namespace MathExpressionGenerator.Tests
             Start(main =>
             {
                 File.Delete(LayoutSettingsFile);
+                MenuClick(main, "toolTipsToolStripMenuItem");
+                Assert.False(Field<ToolTip>(main, "toolTip1").Active);
                 MenuClick(main, "exitToolStripMenuItem");
                 Assert.True(main.IsDisposed);
-                Assert.Equal("BIG_ICONS_OR_SMALL_ICONS=True\r\nTOOLTIPS_ACTIVATED=True", File.ReadAllText(LayoutSettingsFile));
+                Assert.Equal("BIG_ICONS_OR_SMALL_ICONS=True\r\nTOOLTIPS_ACTIVATED=False", File.ReadAllText(LayoutSettingsFile));
             });
+            Start(main => Assert.False(Field<ToolTip>(main, "toolTip1").Active));
+            File.Delete(LayoutSettingsFile);
         }
     }
 }

@@ -13,11 +13,12 @@ namespace GarmeDor.PrimaryProjects
         public frmSupport()
         {
             lnkContact = new LinkLabel();
+            lnkContact.Name = "lnkContact";
             lnkContact.Text = "Contact us";
             lnkContact.SetBounds(10, 10, 200, 20);
             lnkContact.LinkClicked += new LinkLabelLinkClickedEventHandler(lnkContact_LinkClicked);
             this.Controls.Add(lnkContact);
-            this.ClientSize = new System.Drawing.Size(220, 40);
+            this.ClientSize = new System.Drawing.Size(320, 40);
             this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             this.StartPosition = FormStartPosition.CenterScreen;
         }

@@ -28,6 +28,9 @@ namespace GarmeDor.MathExpressionGenerator
         private System.Windows.Forms.ToolStripMenuItem showToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem runOnStartupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpAndContactToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem forumToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolTipsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dontRunOnStartupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem minimizedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem maximizedToolStripMenuItem;
@@ -101,6 +104,9 @@ namespace GarmeDor.MathExpressionGenerator
             this.showToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.runOnStartupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpAndContactToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.forumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolTipsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dontRunOnStartupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.maximizedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.minimizedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -357,6 +363,9 @@ namespace GarmeDor.MathExpressionGenerator
             this.showToolStripMenuItem,
             this.runOnStartupToolStripMenuItem,
             this.settingsToolStripMenuItem,
+            this.helpAndContactToolStripMenuItem,
+            this.forumToolStripMenuItem,
+            this.toolTipsToolStripMenuItem,
             this.toolStripSeparator1,
             this.exitToolStripMenuItem});
             this.mnuStartup.Name = "mnuStartup";
@@ -376,6 +385,18 @@ namespace GarmeDor.MathExpressionGenerator
             this.settingsToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
             this.settingsToolStripMenuItem.Text = "Settings";
             this.settingsToolStripMenuItem.Click += new System.EventHandler(this.btnSettings_Click);
+            this.helpAndContactToolStripMenuItem.Name = "helpAndContactToolStripMenuItem";
+            this.helpAndContactToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+            this.helpAndContactToolStripMenuItem.Text = "Help And Contact";
+            this.helpAndContactToolStripMenuItem.Click += new System.EventHandler(this.btnTopContact_Click);
+            this.forumToolStripMenuItem.Name = "forumToolStripMenuItem";
+            this.forumToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+            this.forumToolStripMenuItem.Text = "Forum";
+            this.forumToolStripMenuItem.Click += new System.EventHandler(this.btnForum_Click);
+            this.toolTipsToolStripMenuItem.Name = "toolTipsToolStripMenuItem";
+            this.toolTipsToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+            this.toolTipsToolStripMenuItem.Text = "ToolTips On/Off";
+            this.toolTipsToolStripMenuItem.Click += new System.EventHandler(this.btnToolTip_Click);
             this.dontRunOnStartupToolStripMenuItem.Name = "dontRunOnStartupToolStripMenuItem";
             this.dontRunOnStartupToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
             this.dontRunOnStartupToolStripMenuItem.Text = "Don't Activate On Startup";

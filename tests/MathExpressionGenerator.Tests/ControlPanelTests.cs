@@ -136,11 +136,26 @@ namespace MathExpressionGenerator.Tests
             Start(main =>
             {
                 Func<string, bool> ticked = name => MenuItem(main, name).Checked;
+                Invoke(main, "OnActivated", EventArgs.Empty);
+
+                if (Directory.Exists(StartUpFolder)) Directory.Delete(StartUpFolder, true);
+                File.WriteAllText(StartUpFolder, string.Empty);
+                try
+                {
+                    using (Dialogs dialogs = new Dialogs(Answer(DialogResult.OK)))
+                    {
+                        MenuClick(main, "minimizedToolStripMenuItem");
+                        Assert.Contains("Could not create the start up shortcut!", dialogs.WaitFor(1));
+                    }
+                }
+                finally { File.Delete(StartUpFolder); }
 
                 MenuClick(main, "minimizedToolStripMenuItem");
                 Assert.EndsWith("\" tray", File.ReadAllText(StartUpEntry).Trim());
                 Assert.Contains("APPLICATION_START_UP_MODE=TRAY", File.ReadAllText(ApplicationSettingsFile));
                 Assert.True(ticked("minimizedToolStripMenuItem"));
+                Invoke(main, "OnActivated", EventArgs.Empty);
+                Assert.True(main.Visible);
 
                 MenuClick(main, "maximizedToolStripMenuItem");
                 Assert.EndsWith("\" normal", File.ReadAllText(StartUpEntry).Trim());

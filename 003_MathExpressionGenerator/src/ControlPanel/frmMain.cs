@@ -947,9 +947,9 @@ namespace GarmeDor.MathExpressionGenerator
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
             AppShortcutOperations s = new AppShortcutOperations();
             Boolean b = s.CreateShortcut(startUpFolder, AppPrimaryDefs.APPLICATION_STARTUP_SHORTCUT_NAME, AppPrimaryCurrentContext.GetInstance().ApplicationStartMode);
-            if (!b && this.error.ErrorNumber != 0)
+            if (!b && s.Error.ErrorNumber != 0)
             {
-                this.error.HandleError(true, false);
+                s.Error.HandleError(true, false);
                 return;
             }
             AppPrimaryCurrentContext.GetInstance().GetStatusOfRunningOnStartUp();
@@ -1416,6 +1416,7 @@ namespace GarmeDor.MathExpressionGenerator
                     this.notifyIcon1.Visible = true;
                     this.Hide();
                 }
+                _bActivatedOnce = true;
                 this.isActivated = true;
             }
             catch

@@ -46,7 +46,7 @@ namespace GarmeDor.MathExpressionGenerator
                     AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.NORMAL;
                     if (argvs[0].Contains("tray"))
                     {
-                        AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.TRAY_ICON;
+                        AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.TRAY;
                     }
                     if (argvs[0].Contains("normal"))
                     {

@@ -2096,11 +2096,11 @@ namespace GarmeDor.MathExpressionGenerator
             {
                 if (rdoStartOnSystemStartupMaximized.Checked)
                 {
-                    AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.APPLICAITON_STARTUP_MODE_NORMAL;
+                    AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.NORMAL;
                 }
                 else if (rdoStartOnSystemStartupMinimized.Checked)
                 {
-                    AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.APPLICAITON_STARTUP_MODE_TRAY;
+                    AppPrimaryCurrentContext.GetInstance().ApplicationStartMode = AppPrimaryDefs.APPLICATION_STARTUP_MODE.TRAY;
                 }
 
                 if (chkStartOnStartup.Checked)

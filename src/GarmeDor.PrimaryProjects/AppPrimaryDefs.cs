@@ -22,10 +22,7 @@ namespace GarmeDor.PrimaryProjects
         {
             NORMAL = 0,
             TRAY,
-            None,
-            TRAY_ICON = TRAY,
-            APPLICAITON_STARTUP_MODE_NORMAL = NORMAL,
-            APPLICAITON_STARTUP_MODE_TRAY = TRAY
+            None
         };
 
         public static int ERROR_TYPE_ERROR = 0;

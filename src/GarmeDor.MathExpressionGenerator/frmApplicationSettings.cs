@@ -2006,9 +2006,6 @@ namespace GarmeDor.MathExpressionGenerator
 
         public void SaveApplicationSettings()
         {
-            string strNewLine = ApplicatiobObjectWrapper.AppDefs.NEWLINE;
-            string strNewLine2 = ApplicatiobObjectWrapper.AppDefs.NEWLINE;
-
             try
             {
                 AppPrimaryCurrentContext.GetInstance().AutomaticallyCheckForNewVersion = chkCheckForNewVersionAtStartup.Checked;
@@ -2024,9 +2021,9 @@ namespace GarmeDor.MathExpressionGenerator
                     AppPrimaryCurrentContext.GetInstance().SettingsApplicationStartMode = "TRAY";
                 }
 
-                GarmeDor.WindowsNudger.Operations.AppSettingsOperations _appSettingsOperations = new WindowsNudger.Operations.AppSettingsOperations();
+                GarmeDor.WindowsNudger.Operations.AppSettingsOperations appSettingsOperations = new WindowsNudger.Operations.AppSettingsOperations();
 
-               _appSettingsOperations.SaveApplicationSettings();
+                appSettingsOperations.SaveApplicationSettings();
             }
             catch (Exception ex)
             {

@@ -539,7 +539,6 @@ namespace GarmeDor.MathExpressionGenerator
                     AppCurrentContext.GetInstance().ActiveLicenseKey = String.Empty;
                 }
                 this.ShowStartUpOptionText();
-                String result = AppPrimaryCurrentContext.GetInstance().WorkingFolder;
 
                 this.controlPanel = new frmControlPanel();
                 this.controlPanel.InitializeForm(this);
@@ -1311,7 +1310,6 @@ namespace GarmeDor.MathExpressionGenerator
                                 AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_SEND_APPLICATION_TO_TRAY_DETAILS,
                                 ex.StackTrace + " " + ex.Message,
                                 AppPrimaryDefs.ERROR_GUI_THERE_WAS_A_PROBLEM_TRYING_TO_SEND_APPLICATION_TO_TRAY_TEXT);
-                this.LogMessage(this.error);
                 this.LogMessage(this.error);
             }
         }

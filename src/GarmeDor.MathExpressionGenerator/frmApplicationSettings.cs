@@ -57,7 +57,7 @@ namespace GarmeDor.MathExpressionGenerator
         private Panel pnlAudioTop;
         private CheckBox chkEnableSounds;
         private PictureBox pictureBox1;
-        private Button button3;
+        private Button btnAudioSettingsClose;
         private Button btnSaveAudio;
         private Button btnDownText;
         private Button btnUpText;
@@ -193,7 +193,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.btnDefaultAudioText = new System.Windows.Forms.Button();
             this.btnDownText = new System.Windows.Forms.Button();
             this.btnUpText = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnAudioSettingsClose = new System.Windows.Forms.Button();
             this.lblAudioFor = new System.Windows.Forms.Label();
             this.lblAudioNewTextItem = new System.Windows.Forms.Label();
             this.lblAudioNewHtmlItem = new System.Windows.Forms.Label();
@@ -628,7 +628,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.pnlAudioMiddle.Controls.Add(this.btnDefaultAudioText);
             this.pnlAudioMiddle.Controls.Add(this.btnDownText);
             this.pnlAudioMiddle.Controls.Add(this.btnUpText);
-            this.pnlAudioMiddle.Controls.Add(this.button3);
+            this.pnlAudioMiddle.Controls.Add(this.btnAudioSettingsClose);
             this.pnlAudioMiddle.Controls.Add(this.lblAudioFor);
             this.pnlAudioMiddle.Controls.Add(this.lblAudioNewTextItem);
             this.pnlAudioMiddle.Controls.Add(this.lblAudioNewHtmlItem);
@@ -984,17 +984,17 @@ namespace GarmeDor.MathExpressionGenerator
             this.btnUpText.UseVisualStyleBackColor = true;
             this.btnUpText.Click += new System.EventHandler(this.btnUpText_Click);
             // 
-            // button3
+            // btnAudioSettingsClose
             // 
-            this.button3.ImageIndex = 6;
-            this.button3.ImageList = this.imgListGeneral2020;
-            this.button3.Location = new System.Drawing.Point(623, 361);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(28, 28);
-            this.button3.TabIndex = 49;
-            this.toolTip1.SetToolTip(this.button3, "Exit this window!");
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnAudioSettingsClose.ImageIndex = 6;
+            this.btnAudioSettingsClose.ImageList = this.imgListGeneral2020;
+            this.btnAudioSettingsClose.Location = new System.Drawing.Point(623, 361);
+            this.btnAudioSettingsClose.Name = "btnAudioSettingsClose";
+            this.btnAudioSettingsClose.Size = new System.Drawing.Size(28, 28);
+            this.btnAudioSettingsClose.TabIndex = 49;
+            this.toolTip1.SetToolTip(this.btnAudioSettingsClose, "Exit this window!");
+            this.btnAudioSettingsClose.UseVisualStyleBackColor = true;
+            this.btnAudioSettingsClose.Click += new System.EventHandler(this.btnAudioSettingsClose_Click);
             // 
             // lblAudioFor
             // 
@@ -1847,7 +1847,7 @@ namespace GarmeDor.MathExpressionGenerator
         {
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnAudioSettingsClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }

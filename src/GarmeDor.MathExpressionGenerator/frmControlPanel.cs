@@ -17,7 +17,7 @@ namespace GarmeDor.MathExpressionGenerator
     {
         private IContainer components;
         private Panel pnlMain;
-        private Button btnStartXySystem;
+        private Button btnStartNewExpressionGenerator;
         private GroupBox grpControlPanelSettings;
         private Label lblInfo1;
         private Label lblInfo2;
@@ -43,7 +43,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.grpControlPanelSettings = new GroupBox();
             this.lblInfo2 = new Label();
             this.lblInfo1 = new Label();
-            this.btnStartXySystem = new Button();
+            this.btnStartNewExpressionGenerator = new Button();
             this.pnlMain.SuspendLayout();
             this.grpControlPanelSettings.SuspendLayout();
             this.SuspendLayout();
@@ -70,7 +70,7 @@ namespace GarmeDor.MathExpressionGenerator
             // 
             this.pnlMain.Controls.Add(this.btnCloseWindow);
             this.pnlMain.Controls.Add(this.grpControlPanelSettings);
-            this.pnlMain.Controls.Add(this.btnStartXySystem);
+            this.pnlMain.Controls.Add(this.btnStartNewExpressionGenerator);
             this.pnlMain.Dock = DockStyle.Fill;
             this.pnlMain.Location = new Point(0, 0);
             this.pnlMain.Name = "pnlMain";
@@ -121,21 +121,21 @@ namespace GarmeDor.MathExpressionGenerator
             this.lblInfo2.TabIndex = 1;
             this.lblInfo2.Visible = false;
             // 
-            // btnStartXySystem
+            // btnStartNewExpressionGenerator
             // 
-            this.btnStartXySystem.FlatAppearance.BorderSize = 0;
-            this.btnStartXySystem.FlatStyle = FlatStyle.Popup;
-            this.btnStartXySystem.ImageAlign = ContentAlignment.MiddleLeft;
-            this.btnStartXySystem.ImageIndex = 15;
-            this.btnStartXySystem.ImageList = this.imgListGeneral2020;
-            this.btnStartXySystem.Location = new Point(9, 5);
-            this.btnStartXySystem.Name = "btnStartXySystem";
-            this.btnStartXySystem.Size = new Size(190, 32);
-            this.btnStartXySystem.TabIndex = 0;
-            this.btnStartXySystem.Text = "Start New Expression Generator";
-            this.btnStartXySystem.TextAlign = ContentAlignment.MiddleRight;
-            this.btnStartXySystem.UseVisualStyleBackColor = true;
-            this.btnStartXySystem.Click += new EventHandler(this.btnStartXySystem_Click);
+            this.btnStartNewExpressionGenerator.FlatAppearance.BorderSize = 0;
+            this.btnStartNewExpressionGenerator.FlatStyle = FlatStyle.Popup;
+            this.btnStartNewExpressionGenerator.ImageAlign = ContentAlignment.MiddleLeft;
+            this.btnStartNewExpressionGenerator.ImageIndex = 15;
+            this.btnStartNewExpressionGenerator.ImageList = this.imgListGeneral2020;
+            this.btnStartNewExpressionGenerator.Location = new Point(9, 5);
+            this.btnStartNewExpressionGenerator.Name = "btnStartNewExpressionGenerator";
+            this.btnStartNewExpressionGenerator.Size = new Size(190, 32);
+            this.btnStartNewExpressionGenerator.TabIndex = 0;
+            this.btnStartNewExpressionGenerator.Text = "Start New Expression Generator";
+            this.btnStartNewExpressionGenerator.TextAlign = ContentAlignment.MiddleRight;
+            this.btnStartNewExpressionGenerator.UseVisualStyleBackColor = true;
+            this.btnStartNewExpressionGenerator.Click += new EventHandler(this.btnStartNewExpressionGenerator_Click);
             // 
             // frmControlPanel
             // 
@@ -204,10 +204,10 @@ namespace GarmeDor.MathExpressionGenerator
 
         //-------------------------------------------------------------------
         //
-        // btnStartXySystem_Click
+        // btnStartNewExpressionGenerator_Click
         //
         //-------------------------------------------------------------------
-        private void btnStartXySystem_Click(System.Object sender, System.EventArgs e)
+        private void btnStartNewExpressionGenerator_Click(System.Object sender, System.EventArgs e)
         {
             frmMathExpressionGenerator generatorForm = new frmMathExpressionGenerator();
             generatorForm.ControlPanel = this;

@@ -39,7 +39,7 @@ namespace GarmeDor.MathExpressionGenerator
         private System.Windows.Forms.TabControl tabMain;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.Button btnSeeAdvertising1;
+        private System.Windows.Forms.Button btnHome;
         private System.Windows.Forms.Button btnSuggest;
         private System.Windows.Forms.Button btnHelp;
         private System.Windows.Forms.ImageList imgList16bit_2020;
@@ -90,7 +90,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.lnkGenerator = new System.Windows.Forms.LinkLabel();
             this.lnkGoToTray = new System.Windows.Forms.LinkLabel();
             this.lblRegister = new System.Windows.Forms.LinkLabel();
-            this.btnSeeAdvertising1 = new System.Windows.Forms.Button();
+            this.btnHome = new System.Windows.Forms.Button();
             this.imgList16bit_2020 = new System.Windows.Forms.ImageList(this.components);
             this.btnSuggest = new System.Windows.Forms.Button();
             this.btnHelp = new System.Windows.Forms.Button();
@@ -184,7 +184,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.pnlTopMenu.Controls.Add(this.lnkGenerator);
             this.pnlTopMenu.Controls.Add(this.lnkGoToTray);
             this.pnlTopMenu.Controls.Add(this.lblRegister);
-            this.pnlTopMenu.Controls.Add(this.btnSeeAdvertising1);
+            this.pnlTopMenu.Controls.Add(this.btnHome);
             this.pnlTopMenu.Controls.Add(this.btnSuggest);
             this.pnlTopMenu.Controls.Add(this.btnHelp);
             this.pnlTopMenu.Controls.Add(this.lblWatchVideos);
@@ -229,22 +229,22 @@ namespace GarmeDor.MathExpressionGenerator
             this.lblRegister.Text = "Register";
             this.lblRegister.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblRegister.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblRegister_LinkClicked);
-            this.btnSeeAdvertising1.BackColor = System.Drawing.Color.Transparent;
-            this.btnSeeAdvertising1.FlatAppearance.BorderSize = 0;
-            this.btnSeeAdvertising1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnSeeAdvertising1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnSeeAdvertising1.ForeColor = System.Drawing.Color.Gray;
-            this.btnSeeAdvertising1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnSeeAdvertising1.ImageIndex = 24;
-            this.btnSeeAdvertising1.ImageList = this.imgList16bit_2020;
-            this.btnSeeAdvertising1.Location = new System.Drawing.Point(81, 2);
-            this.btnSeeAdvertising1.Name = "btnSeeAdvertising1";
-            this.btnSeeAdvertising1.Size = new System.Drawing.Size(80, 40);
-            this.btnSeeAdvertising1.TabIndex = 202;
-            this.btnSeeAdvertising1.Text = "       Home";
-            this.toolTip1.SetToolTip(this.btnSeeAdvertising1, "Open Homepage");
-            this.btnSeeAdvertising1.UseVisualStyleBackColor = false;
-            this.btnSeeAdvertising1.Click += new System.EventHandler(this.btnSeeAdvertising1_Click);
+            this.btnHome.BackColor = System.Drawing.Color.Transparent;
+            this.btnHome.FlatAppearance.BorderSize = 0;
+            this.btnHome.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHome.ForeColor = System.Drawing.Color.Gray;
+            this.btnHome.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnHome.ImageIndex = 24;
+            this.btnHome.ImageList = this.imgList16bit_2020;
+            this.btnHome.Location = new System.Drawing.Point(81, 2);
+            this.btnHome.Name = "btnHome";
+            this.btnHome.Size = new System.Drawing.Size(80, 40);
+            this.btnHome.TabIndex = 202;
+            this.btnHome.Text = "       Home";
+            this.toolTip1.SetToolTip(this.btnHome, "Open Homepage");
+            this.btnHome.UseVisualStyleBackColor = false;
+            this.btnHome.Click += new System.EventHandler(this.btnHome_Click);
             this.imgList16bit_2020.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgList16bit_2020.ImageStream")));
             this.imgList16bit_2020.TransparentColor = System.Drawing.Color.Transparent;
             this.imgList16bit_2020.Images.SetKeyName(0, "searchPreviousAllTheWay2020_2.png");
@@ -1639,12 +1639,12 @@ namespace GarmeDor.MathExpressionGenerator
         }
         #endregion
 
-        #region btnSeeAdvertising1_Click EVENT
+        #region btnHome_Click EVENT
         /// <summary>
-        /// Method btnSeeAdvertising1_Click
-        /// Usage: frmMain.btnSeeAdvertising1_Click(sender, e);
+        /// Method btnHome_Click
+        /// Usage: frmMain.btnHome_Click(sender, e);
         /// </summary>
-        private void btnSeeAdvertising1_Click(Object sender, EventArgs e)
+        private void btnHome_Click(Object sender, EventArgs e)
         {
             try
             {

@@ -80,7 +80,7 @@ namespace GarmeDor.MathExpressionGenerator
             this.btnGoGenerate = new System.Windows.Forms.Button();
             this.imageList2525 = new System.Windows.Forms.ImageList(this.components);
             this.pnlTop = new System.Windows.Forms.Panel();
-            this.btnSeeAdvertising1 = new System.Windows.Forms.Button();
+            this.btnHome = new System.Windows.Forms.Button();
             this.imgList16bit_2020 = new System.Windows.Forms.ImageList(this.components);
             this.btnSuggest = new System.Windows.Forms.Button();
             this.btnHelp = new System.Windows.Forms.Button();
@@ -884,7 +884,7 @@ namespace GarmeDor.MathExpressionGenerator
             // pnlTop
             // 
             this.pnlTop.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pnlTop.Controls.Add(this.btnSeeAdvertising1);
+            this.pnlTop.Controls.Add(this.btnHome);
             this.pnlTop.Controls.Add(this.btnSuggest);
             this.pnlTop.Controls.Add(this.btnHelp);
             this.pnlTop.Controls.Add(this.btnShowControlPanel);
@@ -895,24 +895,24 @@ namespace GarmeDor.MathExpressionGenerator
             this.pnlTop.Size = new System.Drawing.Size(647, 36);
             this.pnlTop.TabIndex = 100;
             // 
-            // btnSeeAdvertising1
+            // btnHome
             // 
-            this.btnSeeAdvertising1.BackColor = System.Drawing.Color.Transparent;
-            this.btnSeeAdvertising1.FlatAppearance.BorderSize = 0;
-            this.btnSeeAdvertising1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnSeeAdvertising1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnSeeAdvertising1.ForeColor = System.Drawing.Color.Gray;
-            this.btnSeeAdvertising1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnSeeAdvertising1.ImageIndex = 24;
-            this.btnSeeAdvertising1.ImageList = this.imgList16bit_2020;
-            this.btnSeeAdvertising1.Location = new System.Drawing.Point(217, 2);
-            this.btnSeeAdvertising1.Name = "btnSeeAdvertising1";
-            this.btnSeeAdvertising1.Size = new System.Drawing.Size(80, 32);
-            this.btnSeeAdvertising1.TabIndex = 206;
-            this.btnSeeAdvertising1.Text = "       Home";
-            this.toolTip1.SetToolTip(this.btnSeeAdvertising1, "Open Homepage");
-            this.btnSeeAdvertising1.UseVisualStyleBackColor = false;
-            this.btnSeeAdvertising1.Click += new System.EventHandler(this.btnSeeAdvertising1_Click);
+            this.btnHome.BackColor = System.Drawing.Color.Transparent;
+            this.btnHome.FlatAppearance.BorderSize = 0;
+            this.btnHome.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHome.ForeColor = System.Drawing.Color.Gray;
+            this.btnHome.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnHome.ImageIndex = 24;
+            this.btnHome.ImageList = this.imgList16bit_2020;
+            this.btnHome.Location = new System.Drawing.Point(217, 2);
+            this.btnHome.Name = "btnHome";
+            this.btnHome.Size = new System.Drawing.Size(80, 32);
+            this.btnHome.TabIndex = 206;
+            this.btnHome.Text = "       Home";
+            this.toolTip1.SetToolTip(this.btnHome, "Open Homepage");
+            this.btnHome.UseVisualStyleBackColor = false;
+            this.btnHome.Click += new System.EventHandler(this.btnHome_Click);
             // 
             // imgList16bit_2020
             // 
@@ -1126,7 +1126,7 @@ namespace GarmeDor.MathExpressionGenerator
         private System.Windows.Forms.Button btnCloseWindow;
         private System.Windows.Forms.Button btnShowControlPanel;
         private System.Windows.Forms.ImageList imageList2020;
-        private System.Windows.Forms.Button btnSeeAdvertising1;
+        private System.Windows.Forms.Button btnHome;
         private System.Windows.Forms.Button btnSuggest;
         private System.Windows.Forms.Button btnHelp;
         private System.Windows.Forms.ImageList imgList16bit_2020;

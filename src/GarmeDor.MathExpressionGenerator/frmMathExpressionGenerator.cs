@@ -959,7 +959,7 @@ namespace GarmeDor.MathExpressionGenerator
         /// <summary>
         /// opens the homepage in the browser
         /// </summary>
-        private void btnSeeAdvertising1_Click(object sender, EventArgs e)
+        private void btnHome_Click(object sender, EventArgs e)
         {
             try
             {

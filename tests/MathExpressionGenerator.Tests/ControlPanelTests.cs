@@ -19,7 +19,7 @@ namespace MathExpressionGenerator.Tests
         {
             Start(main =>
             {
-                Click(main, "btnStartXySystem");
+                Click(main, "btnStartNewExpressionGenerator");
                 Assert.Equal(2, Application.OpenForms.OfType<frmMathExpressionGenerator>().Count(f => f.Visible));
                 Click(main, "btnCloseWindow");
                 Assert.Empty(Application.OpenForms.Cast<Form>());
@@ -71,10 +71,10 @@ namespace MathExpressionGenerator.Tests
                 frmMathExpressionGenerator generator = Open<frmMathExpressionGenerator>();
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    Click(main, "btnSeeAdvertising1");
+                    Click(main, "btnHome");
                     Click(main, "btnHelp");
                     Click(main, "lblWatchVideos");
-                    Click(generator, "btnSeeAdvertising1");
+                    Click(generator, "btnHome");
                     Click(generator, "btnHelp");
                     Assert.Equal(5, dialogs.Seen.Count(s => s.Contains(NoBrowser)));
                 }

@@ -364,7 +364,7 @@ namespace GarmeDor.MathExpressionGenerator
                 //generate the requested number of expressions out of randomly picked generated elements
                 int rows = (int)txtNumberOfElementsInExpression.Value;//number of elements per expression
                 long maxTestCases = (long)txtNumberOfGeneratedExpressions.Value;//number of expressions to generate
-                int tempS = _generatedElements.Count;//total number of elements in _generatedElements
+                int generatedElementsCount = _generatedElements.Count;//total number of elements in _generatedElements
                 System.Text.StringBuilder tempRes = new System.Text.StringBuilder("");
                 try
                 { 
@@ -377,8 +377,8 @@ namespace GarmeDor.MathExpressionGenerator
                         {
                             if (AppPrimaryCurrentContext.GetInstance().CancelAllOperation || cancelled) { cancelled = true; AppPrimaryCurrentContext.GetInstance().CancelAllOperation = false; break; }
                             System.Windows.Forms.Application.DoEvents();
-                            int var = rand.Next(tempS);
-                            subTempRes += _generatedElements[var];
+                            int randomIndex = rand.Next(generatedElementsCount);
+                            subTempRes += _generatedElements[randomIndex];
                         }
                         //at this point subTempRes is concatenated with a new line and added to tempRes string builder
                         if (subTempRes.Length > 1)//we must avoid add new lines if the lenght of the subTempRes is zero

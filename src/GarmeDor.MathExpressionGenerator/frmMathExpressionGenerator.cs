@@ -296,8 +296,7 @@ namespace GarmeDor.MathExpressionGenerator
                         foreach (string param in _baseParameters)
                         {
                             System.Windows.Forms.Application.DoEvents();
-                            localStr = be;
-                            localStr = localStr.Replace(param, el2);
+                            localStr = be.Replace(param, el2);
                             if (!_generatedElements.Contains(localStr))
                             {
                                 _generatedElements.Add(localStr);
@@ -334,27 +333,23 @@ namespace GarmeDor.MathExpressionGenerator
                 #endregion Interpose different math operations to the 'base elements after prefix operations' list
                 #region Clean list
                 //strip the 'PARAM_' prefix from the base parameters in every generated element and drop duplicates
-                string baseParameterLocal = string.Empty;
-                string tempString = string.Empty;
-                string tempString2 = string.Empty;
+                string cleanedElement = string.Empty;
                 List<string> cleanedGeneratedElements = new List<string>();
                 foreach (string str in _generatedElements)
                 {
                     if (AppPrimaryCurrentContext.GetInstance().CancelAllOperation || cancelled) { cancelled = true; AppPrimaryCurrentContext.GetInstance().CancelAllOperation = false; break; }
                     System.Windows.Forms.Application.DoEvents();
                     //don't use _generatedElements because it will cause errors since it has to be read only at this point
-                    tempString = str;
+                    cleanedElement = str;
                     foreach (string baseParam in _baseParameters)
                     {
                         if (AppPrimaryCurrentContext.GetInstance().CancelAllOperation || cancelled) { cancelled = true; AppPrimaryCurrentContext.GetInstance().CancelAllOperation = false; break; }
                         System.Windows.Forms.Application.DoEvents();
-                        baseParameterLocal = baseParam;
-                        tempString2 = baseParameterLocal.Replace("PARAM_", "");
-                        tempString = tempString.Replace(baseParameterLocal, tempString2);
+                        cleanedElement = cleanedElement.Replace(baseParam, baseParam.Replace("PARAM_", ""));
                     }
-                    if (!cleanedGeneratedElements.Contains(tempString))
+                    if (!cleanedGeneratedElements.Contains(cleanedElement))
                     {
-                        cleanedGeneratedElements.Add(tempString);
+                        cleanedGeneratedElements.Add(cleanedElement);
                     }
                 }
                 _generatedElements.Clear();
